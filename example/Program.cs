@@ -11,6 +11,7 @@ namespace Example
             Console.WriteLine(Resources.Power_Draw);
             Console.WriteLine(Resources.Would_you_like_to_save_your_changes);
             Console.WriteLine(Resources.XMLMimeTypes);
+            Console.WriteLine("buses16: {0}x{1}", Resources.buses16.Width, Resources.buses16.Height);
         }
     }
 }

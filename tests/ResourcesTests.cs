@@ -1,4 +1,6 @@
+using System.Drawing;
 using System.Globalization;
+using System.Reflection;
 using ATMLCommonLibrary.Properties;
 using Xunit;
 
@@ -23,6 +25,21 @@ namespace ATMLCommonLibrary.Tests
             Assert.Equal("V E R I F Y", Resources.V_E_R_I_F_Y);
             Assert.Equal("Would you like to save your changes?", Resources.Would_you_like_to_save_your_changes);
             Assert.Equal("text/xml,application/xml", Resources.XMLMimeTypes);
+        }
+
+        [Fact]
+        public void BitmapPropertiesReturnIconsOfTheSizeTheirNamesGive()
+        {
+            var count = 0;
+            foreach (var property in typeof(Resources).GetProperties(BindingFlags.Static | BindingFlags.NonPublic))
+            {
+                if (property.PropertyType != typeof(Bitmap)) continue;
+                var size = property.Name.EndsWith("24") ? 24 : 16;
+                var icon = (Bitmap)property.GetValue(null);
+                Assert.Equal(new Size(size, size), icon.Size);
+                count++;
+            }
+            Assert.Equal(33, count);
         }
 
         [Fact]
